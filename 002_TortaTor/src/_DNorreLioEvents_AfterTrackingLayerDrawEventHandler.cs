@@ -1,0 +1,11 @@
+namespace TortaTor
+{
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Not visible to COM; hdc is a 32-bit device-context handle.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _DNorreLioEvents_AfterTrackingLayerDrawEventHandler([ComAliasName("stdole.OLE_HANDLE"), MarshalAs(UnmanagedType.I4)] int hdc);
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace TortaTor
+{
+	[Guid("AF11B78C-69B9-4E44-A2A9-DC6AB7E6D7FA")]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ComImport]
+	public class soEditHandleOptionsClass : IsoEditHandleOptions, soEditHandleOptions
+	{
+		//soEditHandleOptions
+		[DispId(13)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void EnableAll();
+		[DispId(14)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void DisableAll();
+	}
+}
