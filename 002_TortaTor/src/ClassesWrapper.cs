@@ -3,6 +3,12 @@ namespace TortaTor {
     using System.Runtime.InteropServices;
     
     
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soGridAnalystClass))]
+    [System.Runtime.InteropServices.GuidAttribute("09323823-A826-4401-9FB5-0801616442A7")]
+    public interface soGridAnalyst : IsoGridAnalyst
+    {
+    }
+
     /// <summary>
     /// A runtime-created COM class. Instances come from "new" through the class GUID, and every
     /// extern member below is dispatched to the native object. Calls therefore run on the native
@@ -146,6 +152,12 @@ namespace TortaTor {
         public virtual extern bool InterPolateIDW([MarshalAsAttribute(UnmanagedType.Interface)] soDatasetVector objInputPointDataset, [MarshalAsAttribute(UnmanagedType.Interface)] soDataSource objDataSource, [MarshalAsAttribute(UnmanagedType.BStr)] string strOutputGridName, [OptionalAttribute(), MarshalAsAttribute(UnmanagedType.BStr)] string strZFieldName, [OptionalAttribute(), MarshalAsAttribute(UnmanagedType.Struct)] object dResolution, [OptionalAttribute(), MarshalAsAttribute(UnmanagedType.Struct)] object dPower, [OptionalAttribute(), MarshalAsAttribute(UnmanagedType.Struct)] object bVariableRadius, [OptionalAttribute(), MarshalAsAttribute(UnmanagedType.Struct)] object nInterpPointCount, [OptionalAttribute(), MarshalAsAttribute(UnmanagedType.Struct)] object dSearchRadius, [OptionalAttribute(), MarshalAsAttribute(UnmanagedType.Struct)] object bShowProgress) ;
     }
     
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soGridThemeRangeClass))]
+    [System.Runtime.InteropServices.GuidAttribute("ED5125BC-3AE6-4C21-8F9F-89186BEFDDC7")]
+    public interface soGridThemeRange : IsoGridThemeRange
+    {
+    }
+
     /// <summary>
     /// Range theme wrapper. Each indexed Style and ItemCaption pair below makes up one indexed COM
     /// property: the get_ and set_ accessors share a dispatch id and are bound as a property
@@ -193,6 +205,12 @@ namespace TortaTor {
         public virtual extern void set_ItemCaption(int nIndex, [MarshalAsAttribute(UnmanagedType.BStr)] string p1) ;
     }
     
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soGridThemeUniqueClass))]
+    [System.Runtime.InteropServices.GuidAttribute("A02B1159-D7AC-4330-8FD8-03AD6E5C6E91")]
+    public interface soGridThemeUnique : IsoGridThemeUnique
+    {
+    }
+
     /// <summary>
     /// Unique-value theme wrapper. Its Style and ItemCaption ids are 6 and 7, not the 5 and 6 used
     /// by the range theme, so ids must not be copied between the two classes.
@@ -226,6 +244,12 @@ namespace TortaTor {
         public virtual extern void set_ItemCaption(int nIndex, [MarshalAsAttribute(UnmanagedType.BStr)] string p1) ;
     }
     
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soHistogramClass))]
+    [System.Runtime.InteropServices.GuidAttribute("E020DCE9-0ADA-48DD-99AB-0D1AB60FDD44")]
+    public interface soHistogram : IsoHistogram
+    {
+    }
+
     /// <summary>
     /// Histogram wrapper with statistics indexed by channel number.
     /// </summary>

@@ -320,6 +320,12 @@ namespace TortaTor {
         scuDegree = 0,
     }
     
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soColorsClass))]
+    [System.Runtime.InteropServices.GuidAttribute("7DBFB515-3F5F-4CA9-AAAF-D5C5E0EDB97A")]
+    public interface soColors : IsoColors
+    {
+    }
+
     /// <summary>
     /// TypeLibType 2 is TypeLibTypeFlags.FCanCreate, so this coclass can be created with new.
     /// ClassInterfaceType.None means no class interface is generated, and callers should program
@@ -394,6 +400,12 @@ namespace TortaTor {
         public virtual extern int MakeRandomColorsetEx(int nCount, short RedStart, short RedEnd, short GreenStart, short GreenEnd, short BlueStart, short BlueEnd, bool bIsGray);
     }
     
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soConnectionMatixClass))]
+    [System.Runtime.InteropServices.GuidAttribute("C8AB88DA-3467-4FF1-AFEB-438EBA23B1EF")]
+    public interface soConnectionMatix : IsoConnectionMatix
+    {
+    }
+
     /// <summary>
     /// The misspelling "Matix" comes from the type library and must stay as written. Renaming it
     /// breaks the binding to the interfaces.
@@ -419,6 +431,12 @@ namespace TortaTor {
         public virtual extern void set_Value(int nRow, int nColumn, bool p2);
     }
     
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soDataPumpClass))]
+    [System.Runtime.InteropServices.GuidAttribute("504080A8-C689-4D36-8F56-D070FF28C359")]
+    public interface soDataPump : IsoDataPump
+    {
+    }
+
     /// <summary>
     /// Import and Export take no arguments, so they act on state set beforehand through the
     /// soDataPump interface. Configure that state first, then call them, and check the bool
@@ -452,6 +470,12 @@ namespace TortaTor {
         public virtual extern soPJCoordSys RetrievePJCoordSys([MarshalAsAttribute(UnmanagedType.BStr)] string strFileName, seFileType nFileType);
     }
     
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soDataSourceClass))]
+    [System.Runtime.InteropServices.GuidAttribute("BA08020C-281B-45BA-B917-C380E2AA105D")]
+    public interface soDataSource : IsoDataSource
+    {
+    }
+
     /// <summary>
     /// Most members report failure through a bool or a returned interface rather than an exception.
     /// Callers must check each result before using it.

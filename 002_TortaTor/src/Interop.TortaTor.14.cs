@@ -6,6 +6,12 @@ namespace TortaTor
     using System.Runtime.InteropServices;
     using stdole;
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soFillStyleLibClass))]
+    [System.Runtime.InteropServices.GuidAttribute("D9B10569-FE88-404A-9CAA-7EFEC8AC31D1")]
+    public interface soFillStyleLib : IsoFillStyleLib
+    {
+    }
+
     /// <summary>
     /// soFillStyleLib 작업을 위한 Class입니다.
     /// </summary>
@@ -193,6 +199,12 @@ namespace TortaTor
             [MarshalAs(UnmanagedType.Interface)] soPoints objPoints);
     }
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soGeoArcClass))]
+    [System.Runtime.InteropServices.GuidAttribute("29D10E0D-76C7-4FC3-9F13-65343ED4D2F6")]
+    public interface soGeoArc : IsoGeoArc
+    {
+    }
+
     /// <summary>
     /// soGeoArc 작업을 위한 Class입니다.
     /// </summary>
@@ -300,6 +312,12 @@ namespace TortaTor
         [DispId(35)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern soGeoLine ConvertToLine(int nSegmentCount);
+    }
+
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soGeoBSplineClass))]
+    [System.Runtime.InteropServices.GuidAttribute("44717427-1D92-4795-B9CE-E90F83AF1B75")]
+    public interface soGeoBSpline : IsoGeoBSpline
+    {
     }
 
     /// <summary>

@@ -6,6 +6,12 @@ namespace TortaTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soGeoCustomClass))]
+    [System.Runtime.InteropServices.GuidAttribute("6E1236FC-38FA-4F50-958C-B0C346568DBB")]
+    public interface soGeoCustom : IsoGeoCustom
+    {
+    }
+
     /// <summary>
     /// The soGeoCustom Class
     /// </summary>
@@ -73,6 +79,12 @@ namespace TortaTor
         /// </summary>
         [DispId(25), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void Mirror([MarshalAs(UnmanagedType.Interface)] soPoints Points);
+    }
+
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soGeoEllipseClass))]
+    [System.Runtime.InteropServices.GuidAttribute("9F4FEE65-9D7F-4B29-88C5-3A1788185426")]
+    public interface soGeoEllipse : IsoGeoEllipse
+    {
     }
 
     /// <summary>
@@ -191,6 +203,12 @@ namespace TortaTor
         public virtual extern soGeoRegion ConvertToRegion(int nSegmentCount);
     }
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soGeoEllipseObliqueClass))]
+    [System.Runtime.InteropServices.GuidAttribute("88E4570E-801E-4E18-89AD-909CBE91B913")]
+    public interface soGeoEllipseOblique : IsoGeoEllipseOblique
+    {
+    }
+
     /// <summary>
     /// The soGeoEllipseOblique Class
     /// </summary>
@@ -289,6 +307,12 @@ namespace TortaTor
         public virtual extern soGeoRegion ConvertToRegion(int nSegmentCount);
     }
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soGeoEllipticArcClass))]
+    [System.Runtime.InteropServices.GuidAttribute("7306217D-0EB0-4BD5-A924-51F739D434DE")]
+    public interface soGeoEllipticArc : IsoGeoEllipticArc
+    {
+    }
+
     /// <summary>
     /// The soGeoEllipticArc Class
     /// </summary>
@@ -380,6 +404,12 @@ namespace TortaTor
         [DispId(0x24), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern soGeoLine ConvertToLine(int nSegmentCount);
+    }
+
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soGeoEventClass))]
+    [System.Runtime.InteropServices.GuidAttribute("827AD7ED-4E43-406F-A013-850CA2288BDD")]
+    public interface soGeoEvent : IsoGeoEvent
+    {
     }
 
     /// <summary>

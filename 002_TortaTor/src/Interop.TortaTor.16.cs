@@ -4,6 +4,12 @@ namespace TortaTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soGeoLineClass))]
+    [System.Runtime.InteropServices.GuidAttribute("6701439B-82E0-4B08-961B-12229861434A")]
+    public interface soGeoLine : IsoGeoLine
+    {
+    }
+
     /// <summary>
     /// A ComImport class with this Guid is created through COM, so "new soGeoLineClass()" activates
     /// that COM class instead of running managed code. ClassInterfaceType.None means calls reach
@@ -104,6 +110,12 @@ namespace TortaTor
         [DispId(0x1e), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern soPoints GetPartAt(int nIndex);
+    }
+
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soGeoLineMClass))]
+    [System.Runtime.InteropServices.GuidAttribute("2705DF2E-9CFB-4738-BC0D-E88A948FD798")]
+    public interface soGeoLineM : IsoGeoLineM
+    {
     }
 
     /// <summary>

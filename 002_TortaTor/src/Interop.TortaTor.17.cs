@@ -1,6 +1,12 @@
 namespace TortaTor {
     using System.Runtime.InteropServices;
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soGeometryClass))]
+    [System.Runtime.InteropServices.GuidAttribute("3FAF2F19-2974-4578-AFFE-56A9D5710EB8")]
+    public interface soGeometry : IsoGeometry
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper: every member is an extern InternalCall forwarded by the runtime through
     /// the class interfaces, so a body, a changed signature or a reordered DispId here breaks
@@ -98,6 +104,12 @@ namespace TortaTor {
         public virtual extern void Mirror([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TortaTor.soPoints Points);
     }
     
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soGeometristClass))]
+    [System.Runtime.InteropServices.GuidAttribute("BB8CD2AE-D2E2-4AAC-A655-FBCC90CEAF67")]
+    public interface soGeometrist : IsoGeometrist
+    {
+    }
+
     /// <summary>
     /// COM coclass for point-and-line calculations; like the geometry class, its members carry no
     /// managed logic, and the DispIds must stay fixed for late-bound callers.

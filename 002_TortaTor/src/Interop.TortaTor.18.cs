@@ -3,6 +3,12 @@ using System.Runtime.InteropServices;
 
 namespace TortaTor
 {
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soImageAnalystClass))]
+    [System.Runtime.InteropServices.GuidAttribute("631A1398-6455-46D7-8A7F-BF2A7319C7CD")]
+    public interface soImageAnalyst : IsoImageAnalyst
+    {
+    }
+
     /// <summary>
     /// COM coclass for raster band combining and adjustment. Creating it with new goes through COM
     /// using this Guid as the CLSID, so the Guid must match the registered class.
@@ -105,6 +111,12 @@ namespace TortaTor
             [MarshalAs(UnmanagedType.Interface)] soDatasetRaster objDatasetRaster, double dPercentage);
     }
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soLayerClass))]
+    [System.Runtime.InteropServices.GuidAttribute("4A6F80F4-4B48-4CC6-8730-B785D496802F")]
+    public interface soLayer : IsoLayer
+    {
+    }
+
     [ComImport()]
     [Guid("CFA9B529-652B-4EB0-AA0A-806C9A1A6A64")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -168,6 +180,12 @@ namespace TortaTor
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern soDatasetVector ConvertThemeToDataset(
             [MarshalAs(UnmanagedType.Interface)] soDataSource objDataSource, [MarshalAs(UnmanagedType.BStr)] string strDatasetName, [MarshalAs(UnmanagedType.Struct), Optional] object bShowProgress);
+    }
+
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soLayersClass))]
+    [System.Runtime.InteropServices.GuidAttribute("0371AD9E-F92D-418A-BF06-C18BDA48333F")]
+    public interface soLayers : IsoLayers
+    {
     }
 
     /// <summary>
@@ -276,6 +294,12 @@ namespace TortaTor
         public virtual extern bool SetSmObject(int pMap, [MarshalAs(UnmanagedType.IDispatch)] object objDataSources);
     }
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soLayoutsClass))]
+    [System.Runtime.InteropServices.GuidAttribute("8535B27D-F34B-4A91-ADE7-D7B89968922C")]
+    public interface soLayouts : IsoLayouts
+    {
+    }
+
     [ComImport()]
     [Guid("3F2E1A34-3F5B-4C01-BFA7-3CA37B2124D7")]
     [ClassInterface(ClassInterfaceType.None)]
@@ -293,6 +317,12 @@ namespace TortaTor
         [DispId(3)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern bool RemoveAll();
+    }
+
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soLineStyleLibClass))]
+    [System.Runtime.InteropServices.GuidAttribute("F0B5D361-3DA3-4CBA-A4C8-BA8F3751234B")]
+    public interface soLineStyleLib : IsoLineStyleLib
+    {
     }
 
     [ComImport()]
@@ -392,6 +422,12 @@ namespace TortaTor
         [DispId(17)]
         public virtual extern bool DrawEx(
             int hdc, [MarshalAs(UnmanagedType.Interface)] soStyle Style, [MarshalAs(UnmanagedType.Interface)] soPoints objPoints);
+    }
+
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soLongArrayClass))]
+    [System.Runtime.InteropServices.GuidAttribute("678BC757-178B-43BD-9051-6ED81D36C9AB")]
+    public interface soLongArray : IsoLongArray
+    {
     }
 
     /// <summary>

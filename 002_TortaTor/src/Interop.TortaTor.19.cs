@@ -4,6 +4,12 @@ namespace TortaTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soPJCoordSysClass))]
+    [System.Runtime.InteropServices.GuidAttribute("6E183DFF-D2AA-493E-97EF-BFA0E6EECA81")]
+    public interface soPJCoordSys : IsoPJCoordSys
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper: "new" creates the engine object through the registered class id, so the
     /// engine must be registered on the machine or construction throws. The class carries no
@@ -29,6 +35,12 @@ namespace TortaTor
         public virtual extern bool ShowSettingDialog();
     }
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soPJTranslatorClass))]
+    [System.Runtime.InteropServices.GuidAttribute("8348A075-C3DB-4DBB-8D6C-B2403438DE5C")]
+    public interface soPJTranslator : IsoPJTranslator
+    {
+    }
+
     /// <summary>
     /// Translator wrapper, created the same way as the coordinate system class; its dispatch ids
     /// start at 6 because lower ids belong to members declared on the interfaces it implements.
@@ -48,6 +60,12 @@ namespace TortaTor
         /// </summary>
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool Create();
+    }
+
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soPathNodesClass))]
+    [System.Runtime.InteropServices.GuidAttribute("B49E650B-2AC4-47BD-977D-AE420542835C")]
+    public interface soPathNodes : IsoPathNodes
+    {
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("22F5A523-91CD-485A-801F-98F56146793E"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -78,6 +96,12 @@ namespace TortaTor
         public virtual extern void SetItem(int nIndex, [MarshalAs(UnmanagedType.Interface)] soPathNode newValue);
     }
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soPoint3DsClass))]
+    [System.Runtime.InteropServices.GuidAttribute("367991A7-854F-439E-826D-109A7ABDBD70")]
+    public interface soPoint3Ds : IsoPoint3Ds
+    {
+    }
+
     /// <summary>
     /// The point collection wrappers (3D, M, plain) share one layout: dispatch ids 2 to 6 map to
     /// Add, Remove, InsertAt, Exchange, RemoveAll, so any edit must keep ids aligned with each type
@@ -102,11 +126,23 @@ namespace TortaTor
         public virtual extern void RemoveAll();
     }
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soPointClass))]
+    [System.Runtime.InteropServices.GuidAttribute("5FC2A99E-42DE-49A9-AD36-E1490F3DCEA7")]
+    public interface soPoint : IsoPoint
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("20251516-149E-449F-982C-5A24E4F91623")]
     public class soPointClass : IsoPoint, soPoint
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)]
         public virtual extern void Offset(double xOffset, double yOffset);
+    }
+
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soPointMsClass))]
+    [System.Runtime.InteropServices.GuidAttribute("C3390839-9728-4CDF-AE90-A24293E29EFA")]
+    public interface soPointMs : IsoPointMs
+    {
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("97986377-1AB2-4FF7-8F42-817D8110816F")]
@@ -122,6 +158,12 @@ namespace TortaTor
         public virtual extern bool Exchange(int Index1, int Index2);
         [DispId(6), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void RemoveAll();
+    }
+
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soPointsClass))]
+    [System.Runtime.InteropServices.GuidAttribute("7B632C02-E9EB-43EC-BC5E-C5337FDD8285")]
+    public interface soPoints : IsoPoints
+    {
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("E1FCBB20-A614-4C8B-9A82-A0D765248F30")]
@@ -144,6 +186,12 @@ namespace TortaTor
         public virtual extern bool Add2(double x, double y);
     }
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soQueryDefClass))]
+    [System.Runtime.InteropServices.GuidAttribute("7482289F-BB27-4BA0-AC3B-18021C19615F")]
+    public interface soQueryDef : IsoQueryDef
+    {
+    }
+
     /// <summary>
     /// Query definition wrapper; ToXML and FromXML let a query be saved as text and rebuilt later.
     /// </summary>
@@ -159,6 +207,12 @@ namespace TortaTor
         /// </summary>
         [DispId(0x10), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool FromXML([MarshalAs(UnmanagedType.BStr)] string strXML);
+    }
+
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soRecordsetClass))]
+    [System.Runtime.InteropServices.GuidAttribute("EA9F14A9-C2BE-4A6B-80C8-53DEDDA47DC8")]
+    public interface soRecordset : IsoRecordset
+    {
     }
 
     /// <summary>

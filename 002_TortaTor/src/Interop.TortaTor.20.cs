@@ -4,6 +4,12 @@ namespace TortaTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soRectClass))]
+    [System.Runtime.InteropServices.GuidAttribute("21E567C8-2DA9-4E84-84C5-EA411D33B427")]
+    public interface soRect : IsoRect
+    {
+    }
+
     /// <summary>
     /// Creatable COM class: `new soRectClass()` makes the runtime create the object registered
     /// under this Guid. ClassInterfaceType.None means no class interface is generated, so callers
@@ -34,6 +40,12 @@ namespace TortaTor
         public virtual extern soPoint BottomRight();
     }
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soRelQueryTableInfosClass))]
+    [System.Runtime.InteropServices.GuidAttribute("0BF7CEAF-E53F-4B27-B0E9-133C1F3E73D0")]
+    public interface soRelQueryTableInfos : IsoRelQueryTableInfos
+    {
+    }
+
     [ComImport, Guid("E07D2E89-D345-4FBF-A669-CC7B1CA9DD0B"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class soRelQueryTableInfosClass : IsoRelQueryTableInfos, soRelQueryTableInfos
     {
@@ -53,6 +65,12 @@ namespace TortaTor
         public virtual extern void RemoveAll();
     }
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soRemapTableClass))]
+    [System.Runtime.InteropServices.GuidAttribute("E2ECDDAC-B985-4A6C-866D-64D3D31FDC43")]
+    public interface soRemapTable : IsoRemapTable
+    {
+    }
+
     [Guid("2D135223-4C0C-4008-950D-1AB76EDAC616"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class soRemapTableClass : IsoRemapTable, soRemapTable
     {
@@ -70,6 +88,12 @@ namespace TortaTor
         public virtual extern void set_NewValues(int nIndex, double p1);
     }
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soScenesClass))]
+    [System.Runtime.InteropServices.GuidAttribute("4C234673-DA10-47A4-8F09-2707942E1985")]
+    public interface soScenes : IsoScenes
+    {
+    }
+
     [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("0D35790C-54FD-4769-9D19-FF7469CD7F8D"), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class soScenesClass : IsoScenes, soScenes
     {
@@ -81,6 +105,12 @@ namespace TortaTor
         public virtual extern bool Remove([MarshalAs(UnmanagedType.Struct)] object Index);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)]
         public virtual extern bool RemoveAll();
+    }
+
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soSelectionClass))]
+    [System.Runtime.InteropServices.GuidAttribute("9A43CCAC-61CD-4709-B34D-027AF1F76BC3")]
+    public interface soSelection : IsoSelection
+    {
     }
 
     [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("5C2F3BDC-71F9-44ED-BA1D-7A2593DF11C5"), ClassInterface(ClassInterfaceType.None), ComImport]
@@ -119,6 +149,12 @@ namespace TortaTor
         public virtual extern bool SetSmObject(int nNewObject);
     }
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soSnapOptionClass))]
+    [System.Runtime.InteropServices.GuidAttribute("E26A551C-B1B3-46B2-832E-D710596AEE3D")]
+    public interface soSnapOption : IsoSnapOption
+    {
+    }
+
     [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("0C0FFBA5-3AB2-45CE-B281-1D18E063E481"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class soSnapOptionClass : IsoSnapOption, soSnapOption
     {
@@ -129,6 +165,12 @@ namespace TortaTor
         public virtual extern void EnableAll();
         [DispId(0x19), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void DisableAll();
+    }
+
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soSpatialOperatorClass))]
+    [System.Runtime.InteropServices.GuidAttribute("43B4498F-F6D5-43AE-94EE-E152923ECB0A")]
+    public interface soSpatialOperator : IsoSpatialOperator
+    {
     }
 
     [Guid("9495E742-F0BC-4A78-BC68-EDCE608CC6EE"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
@@ -172,6 +214,12 @@ namespace TortaTor
         public virtual extern soGeoRegion Buffer2(double dLeftDistance, double dRightDistance, int nSmoothness);
     }
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soSpatialRelation2Class))]
+    [System.Runtime.InteropServices.GuidAttribute("E7E2F03E-0E79-486D-AB76-1D8B518BCABF")]
+    public interface soSpatialRelation2 : IsoSpatialRelation2
+    {
+    }
+
     [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("3623EC7E-5E84-4B05-A047-051792A9D92F"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class soSpatialRelation2Class : IsoSpatialRelation2, soSpatialRelation2
     {
@@ -181,6 +229,12 @@ namespace TortaTor
         /// </summary>
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool Relate([MarshalAs(UnmanagedType.Interface)] soGeometry objOtherGeometry, [MarshalAs(UnmanagedType.BStr)] string strTestPatternMatrix);
+    }
+
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soSpatialRelationClass))]
+    [System.Runtime.InteropServices.GuidAttribute("74FFD0B2-B701-4CF6-9B4A-97079DA27323")]
+    public interface soSpatialRelation : IsoSpatialRelation
+    {
     }
 
     [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("F64E280A-2332-4DD5-8CCD-1DB73BABA544"), ComImport, ClassInterface(ClassInterfaceType.None)]
@@ -209,6 +263,12 @@ namespace TortaTor
         public virtual extern bool Intersects([MarshalAs(UnmanagedType.Interface)] soGeometry objOtherGeometry);
     }
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soStringsClass))]
+    [System.Runtime.InteropServices.GuidAttribute("7E8048E6-AE4A-4C0C-8E31-46D28144B5B0")]
+    public interface soStrings : IsoStrings
+    {
+    }
+
     [Guid("D4947B57-1A84-4621-AA8B-F3F23CEA5DB0"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class soStringsClass : IsoStrings, soStrings
     {
@@ -232,6 +292,12 @@ namespace TortaTor
         public virtual extern void RemoveAll();
     }
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soStyleClass))]
+    [System.Runtime.InteropServices.GuidAttribute("E0CF6F75-71A2-4B32-8FCA-E9C0E136064A")]
+    public interface soStyle : IsoStyle
+    {
+    }
+
     [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("E3CA398B-DEE5-4767-A950-FA232C484B44"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class soStyleClass : IsoStyle, soStyle
     {
@@ -241,6 +307,12 @@ namespace TortaTor
         /// </summary>
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int GetSmObject();
+    }
+
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soStyleGroupClass))]
+    [System.Runtime.InteropServices.GuidAttribute("0715093D-D9EF-4130-8F64-B8B72E4CFEA7")]
+    public interface soStyleGroup : IsoStyleGroup
+    {
     }
 
     [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("9315F342-A207-4BE5-93DC-1ACB4FF25418"), ClassInterface(ClassInterfaceType.None), ComImport]
@@ -279,6 +351,12 @@ namespace TortaTor
         public virtual extern bool AddStyleItem(int nID);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)]
         public virtual extern bool RemoveStyleItem(int nIndex, [MarshalAs(UnmanagedType.Struct), Optional] object bDeleteContent);
+    }
+
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soStylesClass))]
+    [System.Runtime.InteropServices.GuidAttribute("9624A1B5-08F0-4AD9-9BCE-A4A628CC94C5")]
+    public interface soStyles : IsoStyles
+    {
     }
 
     [Guid("7E59E45C-0950-4EA1-9C86-D2BA52FCEB95"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]

@@ -6,6 +6,12 @@ namespace TortaTor
     using stdole;
     
     
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(NorreLioClass))]
+    [System.Runtime.InteropServices.GuidAttribute("FB77E80A-B1FD-4C19-B105-9B07E20F8E6A")]
+    public interface NorreLio : _DNorreLio, _DNorreLioEvents_Event
+    {
+    }
+
     /// <summary>
     /// The class is a runtime-callable wrapper for an ActiveX control. ComImport means the CLR
     /// creates the COM object from this GUID and routes every extern member to it, so no member
@@ -20,6 +26,40 @@ namespace TortaTor
     [ComImportAttribute()]
     public class NorreLioClass : _DNorreLio, NorreLio, _DNorreLioEvents_Event
     {
+        public virtual extern event _DNorreLioEvents_ReadyStateChangeEventHandler ReadyStateChange;
+        public virtual extern event _DNorreLioEvents_MouseDownEventHandler MouseDown;
+        public virtual extern event _DNorreLioEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event _DNorreLioEvents_MouseUpEventHandler MouseUp;
+        public virtual extern event _DNorreLioEvents_ClickEventHandler Click;
+        public virtual extern event _DNorreLioEvents_DblClickEventHandler DblClick;
+        public virtual extern event _DNorreLioEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event _DNorreLioEvents_KeyPressEventHandler KeyPress;
+        public virtual extern event _DNorreLioEvents_KeyUpEventHandler KeyUp;
+        public virtual extern event _DNorreLioEvents_GeometrySelectedEventHandler GeometrySelected;
+        public virtual extern event _DNorreLioEvents_AfterMapDrawEventHandler AfterMapDraw;
+        public virtual extern event _DNorreLioEvents_BeforeMapDrawEventHandler BeforeMapDraw;
+        public virtual extern event _DNorreLioEvents_TrackingEventHandler Tracking;
+        public virtual extern event _DNorreLioEvents_TrackedEventHandler Tracked;
+        public virtual extern event _DNorreLioEvents_ActionChangedEventHandler ActionChanged;
+        public virtual extern event _DNorreLioEvents_BeforeLayerDrawEventHandler BeforeLayerDraw;
+        public virtual extern event _DNorreLioEvents_DrawingCanceledEventHandler DrawingCanceled;
+        public virtual extern event _DNorreLioEvents_AfterLayerDrawEventHandler AfterLayerDraw;
+        public virtual extern event _DNorreLioEvents_BeforeTrackingLayerDrawEventHandler BeforeTrackingLayerDraw;
+        public virtual extern event _DNorreLioEvents_AfterTrackingLayerDrawEventHandler AfterTrackingLayerDraw;
+        public virtual extern event _DNorreLioEvents_BeforeGeometryDeletedEventHandler BeforeGeometryDeleted;
+        public virtual extern event _DNorreLioEvents_AfterGeometryModifiedEventHandler AfterGeometryModified;
+        public virtual extern event _DNorreLioEvents_AfterGeometryAddedEventHandler AfterGeometryAdded;
+        public virtual extern event _DNorreLioEvents_BeforeGeometryModifiedEventHandler BeforeGeometryModified;
+        public virtual extern event _DNorreLioEvents_AfterPointInputEventHandler AfterPointInput;
+        public virtual extern event _DNorreLioEvents_OnCustomGeometryCreateEventHandler OnCustomGeometryCreate;
+        public virtual extern event _DNorreLioEvents_MouseWheelEventHandler MouseWheel;
+        public virtual extern event _DNorreLioEvents_BeginEditHandleEventHandler BeginEditHandle;
+        public virtual extern event _DNorreLioEvents_MovingEditHandleEventHandler MovingEditHandle;
+        public virtual extern event _DNorreLioEvents_EndEditHandleEventHandler EndEditHandle;
+        public virtual extern event _DNorreLioEvents_BeforeGeometryDrawEventHandler BeforeGeometryDraw;
+        public virtual extern event _DNorreLioEvents_AfterGeometryDrawEventHandler AfterGeometryDraw;
+        public virtual extern event _DNorreLioEvents_EditHandleCanceledEventHandler EditHandleCanceled;
+
         /// <summary>
         /// Every method pairs a DispId with PreserveSig and InternalCall, and that DispId is how
         /// the call is matched to the control's dispatch table. Changing a DispId silently binds

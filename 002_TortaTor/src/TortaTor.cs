@@ -6,6 +6,12 @@ namespace TortaTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soGeoCircleClass))]
+    [System.Runtime.InteropServices.GuidAttribute("46CCE5DB-8229-4DFD-8E8F-6B96D6D7B6F9")]
+    public interface soGeoCircle : IsoGeoCircle
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper for a native circle; every member is InternalCall, so the runtime
     /// forwards each call to the native object and no managed body runs. The class Guid must match
@@ -86,6 +92,12 @@ namespace TortaTor
         public virtual extern soGeoRegion ConvertToRegion(int nSegmentCount);
     }
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soGeoCompoundClass))]
+    [System.Runtime.InteropServices.GuidAttribute("44AA74AD-8F90-49FB-BB5A-D7E317214814")]
+    public interface soGeoCompound : IsoGeoCompound
+    {
+    }
+
     /// <summary>
     /// Wrapper for a multi-part shape; parts are other geometries added, read and replaced by
     /// index.
@@ -145,6 +157,12 @@ namespace TortaTor
         public virtual extern soGeometry GetPartAt(int nIndex);
         [DispId(0x1f), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern bool SetPartAt(int nIndex, [MarshalAs(UnmanagedType.Interface)] soGeometry objGeometry);
+    }
+
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soGeoCardinalClass))]
+    [System.Runtime.InteropServices.GuidAttribute("D2FDF80C-9535-4B0A-A9C8-FE5366D10C4D")]
+    public interface soGeoCardinal : IsoGeoCardinal
+    {
     }
 
     /// <summary>
@@ -214,6 +232,12 @@ namespace TortaTor
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x22)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern soGeoLine ConvertToLine(int nSegmentCount);
+    }
+
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soGeoCurveClass))]
+    [System.Runtime.InteropServices.GuidAttribute("24DA3E57-B423-43C2-8FB2-4F5696A6A9D8")]
+    public interface soGeoCurve : IsoGeoCurve
+    {
     }
 
     /// <summary>

@@ -5,12 +5,20 @@ namespace TortaTor
     using System;
     using stdole;
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ZaltevexWorkspaceClass))]
+    [System.Runtime.InteropServices.GuidAttribute("0D7AEA56-3B45-4179-9000-59D157B430A0")]
+    public interface ZaltevexWorkspace : _DZaltevexWorkspace, _DZaltevexWorkspaceEvents_Event
+    {
+    }
+
     /// <summary>
     /// ZaltevexWorkspaceClass
     /// </summary>
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl), Guid("A78ADBEC-F6F7-4EF1-9C37-12EF93E72C0C"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("TortaTor._DZaltevexWorkspaceEvents\0\0")]
     public class ZaltevexWorkspaceClass : _DZaltevexWorkspace, ZaltevexWorkspace, _DZaltevexWorkspaceEvents_Event
     {
+        public virtual extern event _DZaltevexWorkspaceEvents_ReadyStateChangeEventHandler ReadyStateChange;
+
         /// <summary>
         /// virtual bool Open(
         /// [In, MarshalAs(UnmanagedType.BStr)] string strWorkspaceName,

@@ -4,6 +4,12 @@ namespace TortaTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soDataSourceConnectionClass))]
+    [System.Runtime.InteropServices.GuidAttribute("9435DDBC-A53B-424D-8382-0076A6B2F849")]
+    public interface soDataSourceConnection : IsoDataSourceConnection
+    {
+    }
+
     /// <summary>
     /// Creatable COM class with no generated class interface, so callers reach its members only
     /// through the interfaces it lists.
@@ -24,6 +30,12 @@ namespace TortaTor
         public virtual extern bool Import([In, MarshalAs(UnmanagedType.BStr)] string strFileName);
     }
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soDataSourcesClass))]
+    [System.Runtime.InteropServices.GuidAttribute("D36C4BE1-1089-4B31-BC23-CA3C62FA5869")]
+    public interface soDataSources : IsoDataSources
+    {
+    }
+
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("0603A0B6-8C66-47F3-888F-D075EBB68386"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class soDataSourcesClass : IsoDataSources, soDataSources
     {
@@ -35,6 +47,12 @@ namespace TortaTor
         public virtual extern bool Remove([In, MarshalAs(UnmanagedType.Struct)] object Index);
         [DispId(3), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void RemoveAll();
+    }
+
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soDatasetClass))]
+    [System.Runtime.InteropServices.GuidAttribute("76579A46-2558-4D0E-BC7D-C5CE2B69FCDC")]
+    public interface soDataset : IsoDataset
+    {
     }
 
     [ComImport, Guid("3390C7CA-9F6F-44E1-BB45-41DEF5873054"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -62,6 +80,12 @@ namespace TortaTor
         [DispId(0x10), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern soDatasetInfo GetDatasetInfo();
+    }
+
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soDatasetRasterClass))]
+    [System.Runtime.InteropServices.GuidAttribute("4336A3DF-C2A1-4659-BCDB-9BB211D6DF34")]
+    public interface soDatasetRaster : IsoDatasetRaster
+    {
     }
 
     [ComImport, Guid("199305C3-ED74-4CEC-81BB-C7C9E92D3C5A"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]

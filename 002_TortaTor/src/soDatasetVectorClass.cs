@@ -4,6 +4,12 @@ using System.Runtime.InteropServices;
 
 namespace TortaTor
 {
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(soDatasetVectorClass))]
+	[System.Runtime.InteropServices.GuidAttribute("C0225058-9AB4-4C36-8654-40A57A79C6D9")]
+	public interface soDatasetVector : IsoDatasetVector
+	{
+	}
+
 	/// <summary>
 	/// COM coclass wrapper: ComImport with ClassInterfaceType.None means the runtime supplies every
 	/// method body, so members here declare signatures only and all work happens in the native

@@ -4,6 +4,12 @@ using System.Runtime.InteropServices;
 
 namespace TortaTor
 {
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(soDgnLinksClass))]
+	[System.Runtime.InteropServices.GuidAttribute("84020A5F-F188-4AEA-9320-796B386BD6E3")]
+	public interface soDgnLinks : IsoDgnLinks
+	{
+	}
+
 	/// <summary>
 	/// Wraps a COM collection of design-file links; GetItemCount is hidden yet still callable from
 	/// .NET.

@@ -4,6 +4,12 @@ using System.Runtime.InteropServices;
 
 namespace TortaTor
 {
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(soDynamicEventLocatorClass))]
+	[System.Runtime.InteropServices.GuidAttribute("4E6A10ED-A60A-492A-8358-CAD3A10DE554")]
+	public interface soDynamicEventLocator : IsoDynamicEventLocator
+	{
+	}
+
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]

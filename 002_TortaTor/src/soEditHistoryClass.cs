@@ -4,6 +4,12 @@ using System.Runtime.InteropServices;
 
 namespace TortaTor
 {
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(soEditHistoryClass))]
+	[System.Runtime.InteropServices.GuidAttribute("97461646-928D-4FEF-B84B-81B37A7B9AF1")]
+	public interface soEditHistory : IsoEditHistory
+	{
+	}
+
 	[Guid("F402F5F4-48C9-489C-BF2C-46BA85466C61")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]

@@ -4,6 +4,12 @@ using System.Runtime.InteropServices;
 
 namespace TortaTor
 {
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(soFieldInfosClass))]
+	[System.Runtime.InteropServices.GuidAttribute("8112DADE-1B5C-4616-ADAA-06BB7B654EB5")]
+	public interface soFieldInfos : IsoFieldInfos
+	{
+	}
+
 	[ClassInterface(ClassInterfaceType.None)]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("F1A67E09-A2EF-4D43-BC7D-1CAA70F254E6")]

@@ -4,6 +4,12 @@ namespace TortaTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soGeoPathClass))]
+    [System.Runtime.InteropServices.GuidAttribute("7E814643-7FC1-4EBD-857B-DD76D395A6BB")]
+    public interface soGeoPath : IsoGeoPath
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper: the runtime creates the native object through this Guid, so the Guid
     /// must match the registered component and no member has a managed body.

@@ -4,6 +4,12 @@ namespace TortaTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soGeoPieClass))]
+    [System.Runtime.InteropServices.GuidAttribute("1E9AFE90-9D07-4233-8888-719784AC9A39")]
+    public interface soGeoPie : IsoGeoPie
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper for a pie sector; the Guid must match the registered component. DispIds
     /// skip from 0x1b to 0x22, so the numbers must be kept as declared, not renumbered in sequence.

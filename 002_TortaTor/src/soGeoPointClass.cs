@@ -4,6 +4,12 @@ namespace TortaTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soGeoPointClass))]
+    [System.Runtime.InteropServices.GuidAttribute("B0D9C4A5-64BA-4E88-89F3-0F26C3010A65")]
+    public interface soGeoPoint : IsoGeoPoint
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper for a single point; the Guid must match the registered component.
     /// </summary>

@@ -4,6 +4,12 @@ namespace TortaTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soGeoRectClass))]
+    [System.Runtime.InteropServices.GuidAttribute("D67DF395-AAF9-46A1-B97F-63E95BA70284")]
+    public interface soGeoRect : IsoGeoRect
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper for a rectangle; the Guid must match the registered component, and the
     /// DispIds here differ from the path class for the same-named conversion members.

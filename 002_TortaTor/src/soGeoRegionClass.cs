@@ -3,6 +3,12 @@ namespace TortaTor
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(soGeoRegionClass))]
+	[System.Runtime.InteropServices.GuidAttribute("8574BA54-E5A1-4E3E-B4FB-1792AA53333B")]
+	public interface soGeoRegion : IsoGeoRegion
+	{
+	}
+
 	/// <summary>
 	/// Runtime-callable wrapper for a COM coclass, so the CLR supplies every extern body and
 	/// members bind to the interface slots by DispId. The Guid must match the registered class or

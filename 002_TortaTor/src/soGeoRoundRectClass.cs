@@ -3,6 +3,12 @@ namespace TortaTor
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(soGeoRoundRectClass))]
+	[System.Runtime.InteropServices.GuidAttribute("138F54E7-1AB8-4226-BD2C-2E01D6A69F68")]
+	public interface soGeoRoundRect : IsoGeoRoundRect
+	{
+	}
+
 	/// <summary>
 	/// Runtime-callable wrapper whose Guid must match the registered class. DispIds jump from 25 to
 	/// 37, and they must stay as the type library assigns them.

@@ -3,6 +3,12 @@ namespace TortaTor
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(soGeoTextClass))]
+	[System.Runtime.InteropServices.GuidAttribute("20AFBAC2-38BD-42D2-B2F1-1A222DDC3EB1")]
+	public interface soGeoText : IsoGeoText
+	{
+	}
+
 	/// <summary>
 	/// Runtime-callable wrapper for the text coclass. Because of PreserveSig, failures show up only
 	/// through return values.

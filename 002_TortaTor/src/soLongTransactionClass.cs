@@ -1,5 +1,11 @@
 namespace TortaTor
 {
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soLongTransactionClass))]
+    [System.Runtime.InteropServices.GuidAttribute("726D4815-BE7F-485E-8398-32C83747B6FC")]
+    public interface soLongTransaction : IsoLongTransaction
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper: the runtime creates the native object from this Guid and forwards every
     /// call through the interfaces; the class has no managed state of its own, so all behaviour

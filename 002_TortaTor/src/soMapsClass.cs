@@ -1,5 +1,11 @@
 namespace TortaTor
 {
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soMapsClass))]
+    [System.Runtime.InteropServices.GuidAttribute("2B3AB91B-C0BB-4A8B-91E7-74BA7D2FAF9F")]
+    public interface soMaps : IsoMaps
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper for the map collection; the Guid must match the registered native class.
     /// </summary>

@@ -1,5 +1,11 @@
 namespace TortaTor
 {
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soNetworkAnalystClass))]
+    [System.Runtime.InteropServices.GuidAttribute("869847F0-1813-4946-A0F6-458A76C1EAC7")]
+    public interface soNetworkAnalyst : IsoNetworkAnalyst
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper for network analysis; every query returns a native soSelection rather
     /// than managed collections.

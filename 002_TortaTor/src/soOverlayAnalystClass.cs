@@ -1,5 +1,11 @@
 namespace TortaTor
 {
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soOverlayAnalystClass))]
+    [System.Runtime.InteropServices.GuidAttribute("BEA3A78A-6633-4B24-9744-B8096E3E742C")]
+    public interface soOverlayAnalyst : IsoOverlayAnalyst
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper for overlay operations; vector methods write into objOutDataset, and the
     /// Grid methods create a grid in objDataSource instead.

@@ -4,6 +4,12 @@ namespace TortaTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soThemeUniqueClass))]
+    [System.Runtime.InteropServices.GuidAttribute("34536A78-24EF-4EE6-9591-F278F710C719")]
+    public interface soThemeUnique : IsoThemeUnique
+    {
+    }
+
     /// <summary>
     /// COM coclass with no class interface of its own: members are reached through IsoThemeUnique,
     /// and the Guid must match the registered class or creation fails.

@@ -4,6 +4,12 @@ namespace TortaTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soToolkitClass))]
+    [System.Runtime.InteropServices.GuidAttribute("05EADC47-4F9B-4F46-8689-3803C3728F66")]
+    public interface soToolkit : IsoToolkit
+    {
+    }
+
     /// <summary>
     /// Coclass exposing two native operations; both return values arrive unchanged because of
     /// PreserveSig.

@@ -4,6 +4,12 @@ namespace TortaTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soTrackingLayerClass))]
+    [System.Runtime.InteropServices.GuidAttribute("3DB111E6-97FB-41AA-8960-213B5363B806")]
+    public interface soTrackingLayer : IsoTrackingLayer
+    {
+    }
+
     /// <summary>
     /// Wrapper for the tracking layer's event list; the Guid must match the registered native
     /// class.

@@ -4,6 +4,12 @@ namespace TortaTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soTransformErrorsClass))]
+    [System.Runtime.InteropServices.GuidAttribute("B060CDDA-F65E-4F2C-ADAA-76B0FCE116A6")]
+    public interface soTransformErrors : IsoTransformErrors
+    {
+    }
+
     /// <summary>
     /// Per-point residual report returned by GetErrors; each getter and setter pair shares a DispId
     /// to form one indexed property.

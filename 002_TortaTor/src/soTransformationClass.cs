@@ -4,6 +4,12 @@ namespace TortaTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(soTransformationClass))]
+    [System.Runtime.InteropServices.GuidAttribute("190E24C9-80A0-4F8B-90E9-C22BD0C986B9")]
+    public interface soTransformation : IsoTransformation
+    {
+    }
+
     /// <summary>
     /// Wrapper for the native transformation object; every method passes results back unchanged
     /// under PreserveSig.
