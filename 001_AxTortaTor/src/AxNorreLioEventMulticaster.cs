@@ -482,4 +482,172 @@ namespace AxTortaTor
             this.nHandle = nHandle;
         }
     }
+
+    public class _DNorreLioEvents_MouseDownEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+        public _DNorreLioEvents_MouseDownEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public class _DNorreLioEvents_MouseMoveEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+        public _DNorreLioEvents_MouseMoveEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public class _DNorreLioEvents_MouseUpEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+        public _DNorreLioEvents_MouseUpEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public class _DNorreLioEvents_KeyDownEvent
+    {
+        public short keyCode;
+        public short shift;
+        public _DNorreLioEvents_KeyDownEvent(short keyCode, short shift)
+        {
+            this.keyCode = keyCode;
+            this.shift = shift;
+        }
+    }
+
+    public class _DNorreLioEvents_KeyPressEvent
+    {
+        public short keyAscii;
+        public _DNorreLioEvents_KeyPressEvent(short keyAscii)
+        {
+            this.keyAscii = keyAscii;
+        }
+    }
+
+    public class _DNorreLioEvents_KeyUpEvent
+    {
+        public short keyCode;
+        public short shift;
+        public _DNorreLioEvents_KeyUpEvent(short keyCode, short shift)
+        {
+            this.keyCode = keyCode;
+            this.shift = shift;
+        }
+    }
+
+    public class _DNorreLioEvents_AfterMapDrawEvent
+    {
+        public int hdc;
+        public _DNorreLioEvents_AfterMapDrawEvent(int hdc)
+        {
+            this.hdc = hdc;
+        }
+    }
+
+    public class _DNorreLioEvents_BeforeMapDrawEvent
+    {
+        public int hdc;
+        public _DNorreLioEvents_BeforeMapDrawEvent(int hdc)
+        {
+            this.hdc = hdc;
+        }
+    }
+
+    public class _DNorreLioEvents_AfterTrackingLayerDrawEvent
+    {
+        public int hdc;
+        public _DNorreLioEvents_AfterTrackingLayerDrawEvent(int hdc)
+        {
+            this.hdc = hdc;
+        }
+    }
+
+    public class _DNorreLioEvents_AfterGeometryAddedEvent
+    {
+        public int nGeometryID;
+        public _DNorreLioEvents_AfterGeometryAddedEvent(int nGeometryID)
+        {
+            this.nGeometryID = nGeometryID;
+        }
+    }
+
+    public class _DNorreLioEvents_BeforeGeometryModifiedEvent
+    {
+        public bool bCancel;
+        public int nGeometryID;
+        public _DNorreLioEvents_BeforeGeometryModifiedEvent(bool bCancel, int nGeometryID)
+        {
+            this.bCancel = bCancel;
+            this.nGeometryID = nGeometryID;
+        }
+    }
+
+    public class _DNorreLioEvents_MovingEditHandleEvent
+    {
+        public bool bCancel;
+        public int nHandle;
+        public int x;
+        public int y;
+        public _DNorreLioEvents_MovingEditHandleEvent(bool bCancel, int nHandle, int x, int y)
+        {
+            this.bCancel = bCancel;
+            this.nHandle = nHandle;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void _DNorreLioEvents_MouseDownEventHandler(object sender, _DNorreLioEvents_MouseDownEvent e);
+    public delegate void _DNorreLioEvents_MouseMoveEventHandler(object sender, _DNorreLioEvents_MouseMoveEvent e);
+    public delegate void _DNorreLioEvents_MouseUpEventHandler(object sender, _DNorreLioEvents_MouseUpEvent e);
+    public delegate void _DNorreLioEvents_KeyDownEventHandler(object sender, _DNorreLioEvents_KeyDownEvent e);
+    public delegate void _DNorreLioEvents_KeyPressEventHandler(object sender, _DNorreLioEvents_KeyPressEvent e);
+    public delegate void _DNorreLioEvents_KeyUpEventHandler(object sender, _DNorreLioEvents_KeyUpEvent e);
+    public delegate void _DNorreLioEvents_GeometrySelectedEventHandler(object sender, _DNorreLioEvents_GeometrySelectedEvent e);
+    public delegate void _DNorreLioEvents_AfterMapDrawEventHandler(object sender, _DNorreLioEvents_AfterMapDrawEvent e);
+    public delegate void _DNorreLioEvents_BeforeMapDrawEventHandler(object sender, _DNorreLioEvents_BeforeMapDrawEvent e);
+    public delegate void _DNorreLioEvents_TrackingEventHandler(object sender, _DNorreLioEvents_TrackingEvent e);
+    public delegate void _DNorreLioEvents_ActionChangedEventHandler(object sender, _DNorreLioEvents_ActionChangedEvent e);
+    public delegate void _DNorreLioEvents_BeforeLayerDrawEventHandler(object sender, _DNorreLioEvents_BeforeLayerDrawEvent e);
+    public delegate void _DNorreLioEvents_DrawingCanceledEventHandler(object sender, _DNorreLioEvents_DrawingCanceledEvent e);
+    public delegate void _DNorreLioEvents_AfterLayerDrawEventHandler(object sender, _DNorreLioEvents_AfterLayerDrawEvent e);
+    public delegate void _DNorreLioEvents_BeforeTrackingLayerDrawEventHandler(object sender, _DNorreLioEvents_BeforeTrackingLayerDrawEvent e);
+    public delegate void _DNorreLioEvents_AfterTrackingLayerDrawEventHandler(object sender, _DNorreLioEvents_AfterTrackingLayerDrawEvent e);
+    public delegate void _DNorreLioEvents_BeforeGeometryDeletedEventHandler(object sender, _DNorreLioEvents_BeforeGeometryDeletedEvent e);
+    public delegate void _DNorreLioEvents_AfterGeometryModifiedEventHandler(object sender, _DNorreLioEvents_AfterGeometryModifiedEvent e);
+    public delegate void _DNorreLioEvents_AfterGeometryAddedEventHandler(object sender, _DNorreLioEvents_AfterGeometryAddedEvent e);
+    public delegate void _DNorreLioEvents_BeforeGeometryModifiedEventHandler(object sender, _DNorreLioEvents_BeforeGeometryModifiedEvent e);
+    public delegate void _DNorreLioEvents_AfterPointInputEventHandler(object sender, _DNorreLioEvents_AfterPointInputEvent e);
+    public delegate void _DNorreLioEvents_OnCustomGeometryCreateEventHandler(object sender, _DNorreLioEvents_OnCustomGeometryCreateEvent e);
+    public delegate void _DNorreLioEvents_MouseWheelEventHandler(object sender, _DNorreLioEvents_MouseWheelEvent e);
+    public delegate void _DNorreLioEvents_BeginEditHandleEventHandler(object sender, _DNorreLioEvents_BeginEditHandleEvent e);
+    public delegate void _DNorreLioEvents_MovingEditHandleEventHandler(object sender, _DNorreLioEvents_MovingEditHandleEvent e);
+    public delegate void _DNorreLioEvents_EndEditHandleEventHandler(object sender, _DNorreLioEvents_EndEditHandleEvent e);
+    public delegate void _DNorreLioEvents_BeforeGeometryDrawEventHandler(object sender, _DNorreLioEvents_BeforeGeometryDrawEvent e);
+    public delegate void _DNorreLioEvents_AfterGeometryDrawEventHandler(object sender, _DNorreLioEvents_AfterGeometryDrawEvent e);
+    public delegate void _DNorreLioEvents_EditHandleCanceledEventHandler(object sender, _DNorreLioEvents_EditHandleCanceledEvent e);
 }
