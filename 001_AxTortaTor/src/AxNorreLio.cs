@@ -8,7 +8,6 @@ namespace AxTortaTor
     [System.Windows.Forms.AxHost.ClsidAttribute("{d0547189-e244-4441-ad56-468e6e469231}")]
     public class AxNorreLio : System.Windows.Forms.AxHost
     {
-        private AxNorreLioEventMulticaster eventMulticaster;
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
 
         public AxNorreLio() :
@@ -52,8 +51,7 @@ namespace AxTortaTor
 
         protected override void CreateSink()
         {
-            this.eventMulticaster = new AxNorreLioEventMulticaster(this);
-            this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.GetOcx(), this.eventMulticaster, typeof(TortaTor._DNorreLioEvents));
+            this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.GetOcx(), new AxNorreLioEventMulticaster(this), typeof(TortaTor._DNorreLioEvents));
         }
 
         protected override void DetachSink()
