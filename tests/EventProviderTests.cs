@@ -21,6 +21,7 @@ namespace TortaTor.Tests
                 Type coClass = ((CoClassAttribute)Attribute.GetCustomAttribute(type, typeof(CoClassAttribute))).CoClass;
                 Assert.True(type.IsAssignableFrom(coClass), coClass.Name + " does not implement " + type.Name);
             }
+            Assert.Equal(3 * (int)seUnits.scuFoot, (int)seUnits.scuYard);
         }
 
         [Fact]

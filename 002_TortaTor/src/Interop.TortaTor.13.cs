@@ -313,7 +313,7 @@ namespace TortaTor {
         
         scuInch = 254,
         
-        scuYard = 9114,
+        scuYard = 9144,
         
         scuFoot = 3048,
         
