@@ -4,14 +4,14 @@ namespace TortaTor
     
     
     /// <summary>
-    /// Attribute values 4096 and 2 make this a dispatch-only interface, so each call is routed
+    /// FDispatchable and InterfaceIsIDispatch make this a dispatch-only interface, so each call is routed
     /// through IDispatch by its DispId, not by its place in the vtable. Members can be reordered
     /// here, but every DispId must stay equal to the one in the type library.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("C0225058-9AB4-4C36-8654-40A57A79C6D9")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface IsoDatasetVector {
         
         /// <summary>
@@ -160,11 +160,11 @@ namespace TortaTor
         soRecordset QueryWithBounds([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] soRect objRect, bool bHasAttribute, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.OptionalAttribute()] soStrings objFields, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.OptionalAttribute()] string strFilter);
         
         /// <summary>
-        /// TypeLibFunc value 64 marks the member hidden in the type library. It is still callable
+        /// TypeLibFunc FHidden marks the member hidden in the type library. It is still callable
         /// by its DispId.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(60)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         bool PolygonClip([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] soGeoRegion objRegion, bool bOuter);
         
         [System.Runtime.InteropServices.DispIdAttribute(61)]
@@ -206,15 +206,15 @@ namespace TortaTor
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("84020A5F-F188-4AEA-9320-796B386BD6E3")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface IsoDgnLinks {
         
         /// <summary>
-        /// This member is hidden by TypeLibFunc flag 64 but stays reachable through dispatch.
+        /// This member is hidden by TypeLibFunc FHidden but stays reachable through dispatch.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         int GetItemCount();
         
         [System.Runtime.InteropServices.DispIdAttribute(3)]
@@ -224,8 +224,8 @@ namespace TortaTor
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("4E6A10ED-A60A-492A-8358-CAD3A10DE554")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface IsoDynamicEventLocator {
         
         /// <summary>
@@ -250,8 +250,8 @@ namespace TortaTor
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("5CE6A24F-AD0A-4AE0-8FAA-A15E6039E059")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface IsoEditHandleOptions {
         
         [System.Runtime.InteropServices.DispIdAttribute(13)]
@@ -263,8 +263,8 @@ namespace TortaTor
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("97461646-928D-4FEF-B84B-81B37A7B9AF1")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface IsoEditHistory {
         
         /// <summary>
@@ -299,22 +299,22 @@ namespace TortaTor
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("2742F384-63A6-4373-AA0F-DF1DFD1E0CBE")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface IsoFieldInfo {
         
         /// <summary>
-        /// This member is hidden by flag 64 and is still called by its DispId.
+        /// This member is hidden by FHidden and is still called by its DispId.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(10)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         int GetSmObject();
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("8112DADE-1B5C-4616-ADAA-06BB7B654EB5")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface IsoFieldInfos {
         
         [System.Runtime.InteropServices.DispIdAttribute(2)]

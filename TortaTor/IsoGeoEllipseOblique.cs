@@ -67,11 +67,11 @@ namespace TortaTor {
         [DispId(25)]
         void Mirror([MarshalAs(UnmanagedType.Interface)] soPoints Points);
         /// <summary>
-        /// The flag value 0x40 is FHidden, which hides the member from type-library browsers. It
+        /// FHidden hides the member from type-library browsers. It
         /// stays callable by its DispId.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(26)]
         [
             return: MarshalAs(UnmanagedType.Interface)]

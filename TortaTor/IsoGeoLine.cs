@@ -129,11 +129,11 @@ namespace TortaTor {
         [return: MarshalAs(UnmanagedType.Interface)]
         soPoint FindPointOnLineByDistance(double dDistance);
         /// <summary>
-        /// Hidden by flag 0x40 (FHidden). It returns a plain int rather than an interface pointer.
+        /// Hidden in the type library. It returns a plain int rather than an interface pointer.
         /// </summary>
         [DispId(43)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int GetSmObject();
     }
 }

@@ -4,14 +4,14 @@ namespace TortaTor
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// A dispatch-only interface (InterfaceType 2), so every call is bound by its DispId, not by
+    /// A dispatch-only interface (InterfaceIsIDispatch), so every call is bound by its DispId, not by
     /// its position here. Reordering members is harmless, but changing a DispId breaks the binding
     /// to the engine.
     /// </summary>
     [Guid("2705DF2E-9CFB-4738-BC0D-E88A948FD798")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IsoGeoLineM
     {
         /// <summary>
@@ -260,12 +260,12 @@ namespace TortaTor
                        [Optional] seHowComputeMeasure nComputeStyle, [Optional] bool bIgnoreGap);
 
         /// <summary>
-        /// TypeLibFunc 64 marks this member as hidden in the type library. It returns a raw int
+        /// TypeLibFunc FHidden marks this member as hidden in the type library. It returns a raw int
         /// handle, not a wrapped object.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         [DispId(59)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int GetSmObject();
     }
 
@@ -274,9 +274,9 @@ namespace TortaTor
     /// IsoGeoLineM, even where member names match, such as ConvertToRegion and Buffer.
     /// </summary>
     [Guid("7E814643-7FC1-4EBD-857B-DD76D395A6BB")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IsoGeoPath
     {
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]

@@ -5,11 +5,11 @@ namespace TortaTor
   
   
   /// <summary>
-  /// Dispatch-only COM interface (InterfaceType 2), so every call is late-bound through IDispatch
-  /// by the DispId, never through a vtable. TypeLibType 4096 marks it dispatchable.
+  /// Dispatch-only COM interface (InterfaceIsIDispatch), so every call is late-bound through IDispatch
+  /// by the DispId, never through a vtable. FDispatchable marks it dispatchable.
   /// </summary>
-  [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-  [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+  [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
   [System.Runtime.InteropServices.GuidAttribute("138F54E7-1AB8-4226-BD2C-2E01D6A69F68")]
   [System.Runtime.InteropServices.ComImportAttribute()]
   public interface IsoGeoRoundRect {

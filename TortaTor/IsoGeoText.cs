@@ -8,8 +8,8 @@ namespace TortaTor
   /// Dispatch-only COM interface for text geometry. Members resolve by DispId at run time, so each
   /// number here must equal the type library's.
   /// </summary>
-  [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-  [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+  [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
   [System.Runtime.InteropServices.GuidAttribute("20AFBAC2-38BD-42D2-B2F1-1A222DDC3EB1")]
   [System.Runtime.InteropServices.ComImportAttribute()]
   public interface IsoGeoText {
@@ -87,11 +87,11 @@ namespace TortaTor
     bool ReShape([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] soGeoLine objGeoLine);
     
     /// <summary>
-    /// TypeLibFunc 64 flags this member as hidden. It returns a raw int rather than an interface,
+    /// TypeLibFunc FHidden flags this member as hidden. It returns a raw int rather than an interface,
     /// so the caller receives no managed lifetime for it.
     /// </summary>
     [System.Runtime.InteropServices.DispIdAttribute(39)]
-    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+    [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     int GetSmObject();
   }
 }

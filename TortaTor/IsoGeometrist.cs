@@ -7,8 +7,8 @@ namespace TortaTor
   /// Dispatch-only stateless helper. Lines are passed as start/end point pairs, not as line
   /// objects, except in GetParallel2.
   /// </summary>
-  [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-  [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+  [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
   [System.Runtime.InteropServices.GuidAttribute("BB8CD2AE-D2E2-4AAC-A655-FBCC90CEAF67")]
   [System.Runtime.InteropServices.ComImportAttribute()]
   public interface IsoGeometrist {

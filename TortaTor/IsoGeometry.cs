@@ -7,8 +7,8 @@ namespace TortaTor
   /// Base geometry interface, dispatch-only. The derived interfaces repeat DispIds 15 to 25 with
   /// the same meanings, so the shared members line up across geometry types.
   /// </summary>
-  [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-  [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+  [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
   [System.Runtime.InteropServices.GuidAttribute("3FAF2F19-2974-4578-AFFE-56A9D5710EB8")]
   [System.Runtime.InteropServices.ComImportAttribute()]
   public interface IsoGeometry {

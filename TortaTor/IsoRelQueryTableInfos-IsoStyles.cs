@@ -4,12 +4,12 @@ namespace TortaTor {
     
     
     /// <summary>
-    /// The type library marks this interface dispatchable, and InterfaceType 2 makes it a pure
+    /// The type library marks this interface dispatchable, and InterfaceIsIDispatch makes it a pure
     /// dispinterface. Every call goes through IDispatch and is matched by DispId alone, so members
     /// can be reordered here, but each DispId must match the component's type library.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("0BF7CEAF-E53F-4B27-B0E9-133C1F3E73D0")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IsoRelQueryTableInfos {
@@ -47,8 +47,8 @@ namespace TortaTor {
     /// This is a dispinterface like the others, so calls are late-bound through IDispatch using the
     /// DispIds below.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("E2ECDDAC-B985-4A6C-866D-64D3D31FDC43")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IsoRemapTable {
@@ -83,8 +83,8 @@ namespace TortaTor {
         void set_NewValues(int nIndex, double p1);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("4C234673-DA10-47A4-8F09-2707942E1985")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IsoScenes {
@@ -102,8 +102,8 @@ namespace TortaTor {
         bool RemoveAll();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("9A43CCAC-61CD-4709-B34D-027AF1F76BC3")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IsoSelection {
@@ -154,11 +154,11 @@ namespace TortaTor {
         bool CopyFrom([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] soSelection objOtherSelection);
         
         /// <summary>
-        /// TypeLibFunc 64 is the hidden flag, so browsers and IntelliSense built from the type
+        /// TypeLibFunc FHidden is the hidden flag, so browsers and IntelliSense built from the type
         /// library do not list this member. It takes a raw int handle rather than an interface.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(11)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool SetSmObject(int nNewObject);
     }
@@ -167,8 +167,8 @@ namespace TortaTor {
     /// This interface exposes only DispIds 24 and 25; the component may define other members under
     /// other numbers.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("E26A551C-B1B3-46B2-832E-D710596AEE3D")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IsoSnapOption {
@@ -190,8 +190,8 @@ namespace TortaTor {
     /// Each operation is invoked on the geometry that implements this interface. The
     /// objOtherGeometry argument is the second operand.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("43B4498F-F6D5-43AE-94EE-E152923ECB0A")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IsoSpatialOperator {
@@ -271,8 +271,8 @@ namespace TortaTor {
     /// All eight predicates take one other geometry and return bool. They carry consecutive DispIds
     /// from 1 to 8, which must stay as declared.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("74FFD0B2-B701-4CF6-9B4A-97079DA27323")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IsoSpatialRelation {
@@ -319,8 +319,8 @@ namespace TortaTor {
     /// This is a separate dispinterface with its own Guid, so a geometry may support it
     /// independently of the other relation interface. Check with a cast or with "as" before use.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("E7E2F03E-0E79-486D-AB76-1D8B518BCABF")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IsoSpatialRelation2 {
@@ -334,8 +334,8 @@ namespace TortaTor {
         bool Relate([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] soGeometry objOtherGeometry, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string strTestPatternMatrix);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("7E8048E6-AE4A-4C0C-8E31-46D28144B5B0")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IsoStrings {
@@ -372,8 +372,8 @@ namespace TortaTor {
     /// <summary>
     /// Only GetSmObject is declared here. It returns a raw int handle, not an interface.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("E0CF6F75-71A2-4B32-8FCA-E9C0E136064A")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IsoStyle {
@@ -383,8 +383,8 @@ namespace TortaTor {
         int GetSmObject();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("0715093D-D9EF-4130-8F64-B8B72E4CFEA7")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IsoStyleGroup {
@@ -449,8 +449,8 @@ namespace TortaTor {
     /// This is a style list with the same Add, Remove, InsertAt, Exchange and RemoveAll shape as
     /// the string list, but its elements are passed as interface pointers.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("9624A1B5-08F0-4AD9-9BCE-A4A628CC94C5")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IsoStyles {

@@ -12,7 +12,7 @@ namespace TortaTor
 	/// names here do not affect binding, but changing a DispId sends the call to a different
 	/// method.
 	/// </summary>
-	[ComImport, Guid("FB77E80A-B1FD-4C19-B105-9B07E20F8E6A"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short)0x1010)]
+	[ComImport, Guid("FB77E80A-B1FD-4C19-B105-9B07E20F8E6A"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
 	public interface _DNorreLio
 	{
 		/// <summary>

@@ -5,11 +5,11 @@ namespace TortaTor
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dispatch-only (InterfaceType 2) source interface for the control's events; calls arrive
+    /// Dispatch-only (InterfaceIsIDispatch) source interface for the control's events; calls arrive
     /// through IDispatch by DispId, so the DispIds, not the member order or names, must match the
     /// type library.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("FAD36275-B82D-4869-A443-DE9DDE46A6EF"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("FAD36275-B82D-4869-A443-DE9DDE46A6EF"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DNorreLioEvents
     {
         /// <summary>

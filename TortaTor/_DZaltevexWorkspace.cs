@@ -8,7 +8,7 @@ namespace TortaTor
     /// Dispatch-only interface; every call goes through IDispatch by DispId, so the DispIds must
     /// stay in line with the type library.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1010), Guid("0D7AEA56-3B45-4179-9000-59D157B430A0"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden), Guid("0D7AEA56-3B45-4179-9000-59D157B430A0"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DZaltevexWorkspace
     {
         /// <summary>

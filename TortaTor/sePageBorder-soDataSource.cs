@@ -327,14 +327,14 @@ namespace TortaTor {
     }
 
     /// <summary>
-    /// TypeLibType 2 is TypeLibTypeFlags.FCanCreate, so this coclass can be created with new.
+    /// TypeLibTypeFlags.FCanCreate means this coclass can be created with new.
     /// ClassInterfaceType.None means no class interface is generated, and callers should program
     /// against the soColors interface. The Guid must stay equal to the registered CLSID, or
     /// creation fails.
     /// </summary>
     [ComImport()]
     [GuidAttribute("ADFF1839-F0FD-45E3-B0EE-F8895AE2559E")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class soColorsClass : IsoColors, soColors {
         
@@ -412,7 +412,7 @@ namespace TortaTor {
     /// </summary>
     [ComImport()]
     [GuidAttribute("28891558-9BE0-4CA8-9B6D-BB9685248F3E")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class soConnectionMatixClass : IsoConnectionMatix, soConnectionMatix {
         
@@ -444,7 +444,7 @@ namespace TortaTor {
     /// </summary>
     [ComImport()]
     [GuidAttribute("B522CEA4-DF91-4C63-A685-F301D0CEB3E6")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class soDataPumpClass : IsoDataPump, soDataPump {
         
@@ -482,7 +482,7 @@ namespace TortaTor {
     /// </summary>
     [ComImport()]
     [GuidAttribute("8B40AD9A-353E-4170-8E5E-36205ADA1B3C")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class soDataSourceClass : IsoDataSource, soDataSource {
         
@@ -565,20 +565,20 @@ namespace TortaTor {
         public virtual extern bool Compact([OptionalAttribute] [MarshalAsAttribute(UnmanagedType.Struct)] object bShowProgress);
         
         /// <summary>
-        /// TypeLibFunc 64 is TypeLibFuncFlags.FHidden, so this member is hidden from browsers such
+        /// TypeLibFuncFlags.FHidden means this member is hidden from browsers such
         /// as IntelliSense but can still be called.
         /// </summary>
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [DispIdAttribute(31)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool PJForward();
         
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [DispIdAttribute(32)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool PJInverse();
         
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [DispIdAttribute(33)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool PJConvert([MarshalAsAttribute(UnmanagedType.Interface)] soPJTranslator objPJTranslator);
@@ -603,7 +603,7 @@ namespace TortaTor {
         /// The SQL text goes to the component as a single BSTR with no parameter binding. Any
         /// values in it are embedded in the string itself.
         /// </summary>
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [DispIdAttribute(41)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool ExecuteSQL([MarshalAsAttribute(UnmanagedType.BStr)] string strSQL);
@@ -612,7 +612,7 @@ namespace TortaTor {
         /// A hidden member (FHidden). The returned recordset is a COM object, and callers should
         /// check it for null before use.
         /// </summary>
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [DispIdAttribute(42)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAsAttribute(UnmanagedType.Interface)]

@@ -17,7 +17,7 @@ namespace TortaTor
     /// </summary>
     [ComImport]
     [Guid("562D607F-8B2F-4186-A3FC-002B575BCCE5")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class soFillStyleLibClass : IsoFillStyleLib, soFillStyleLib
     {
@@ -210,7 +210,7 @@ namespace TortaTor
     /// </summary>
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("0E8A5ADC-0C83-41CF-A1B2-2A768E6EEFC6")]
     public class soGeoArcClass : IsoGeoArc, soGeoArc
     {
@@ -326,7 +326,7 @@ namespace TortaTor
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("D1ADC6C5-61DB-450C-8ACD-BF65A1FAE3DE")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class soGeoBSplineClass : IsoGeoBSpline, soGeoBSpline
     {
         /// <summary>

@@ -13,10 +13,10 @@ namespace TortaTor
     /// <summary>
     /// A ComImport class with this Guid is created through COM, so "new soGeoLineClass()" activates
     /// that COM class instead of running managed code. ClassInterfaceType.None means calls reach
-    /// the object only through the interfaces listed here. TypeLibType 2 marks the class as
+    /// the object only through the interfaces listed here. FCanCreate marks the class as
     /// creatable.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), Guid("14202A50-B0B5-4388-9231-B9E734188E87"), ComImport, TypeLibType((short) 2)]
+    [ClassInterface(ClassInterfaceType.None), Guid("14202A50-B0B5-4388-9231-B9E734188E87"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class soGeoLineClass : IsoGeoLine, soGeoLine
     {
         /// <summary>
@@ -31,10 +31,10 @@ namespace TortaTor
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern soGeoLine Clone();
         /// <summary>
-        /// TypeLibFunc 0x40 hides this member from type-library browsers. It stays callable from
+        /// TypeLibFunc FHidden hides this member from type-library browsers. It stays callable from
         /// .NET and returns a raw int from the native side.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x2b)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x2b)]
         public virtual extern int GetSmObject();
         /// <summary>
         /// PreserveSig means the declared bool is the raw native return, so a false result has to
@@ -122,7 +122,7 @@ namespace TortaTor
     /// This is the measured-line counterpart, activated through its own CLSID in the same way. It
     /// takes soPointMs parts instead of soPoints.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), Guid("AA6D18FA-F123-42AA-A867-4DF42F959E16"), TypeLibType((short) 2), ComImport]
+    [ClassInterface(ClassInterfaceType.None), Guid("AA6D18FA-F123-42AA-A867-4DF42F959E16"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class soGeoLineMClass : IsoGeoLineM, soGeoLineM
     {
         [DispId(0x11), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -162,7 +162,7 @@ namespace TortaTor
         /// This is hidden in the same way as on soGeoLineClass, but it uses a different DispId, so
         /// the two classes do not share dispatch numbering.
         /// </summary>
-        [TypeLibFunc((short) 0x40), DispId(0x3b), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3b), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int GetSmObject();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x12)]
         public virtual extern bool Offset(double xOffset, double yOffset);

@@ -10,13 +10,13 @@ namespace TortaTor {
     /// <summary>
     /// COM coclass wrapper: every member is an extern InternalCall forwarded by the runtime through
     /// the class interfaces, so a body, a changed signature or a reordered DispId here breaks
-    /// binding to the registered component rather than failing at compile time. TypeLibType 2 marks
-    /// the coclass as creatable, and ClassInterface 0 means no class interface is generated, so
+    /// binding to the registered component rather than failing at compile time. FCanCreate marks
+    /// the coclass as creatable, and ClassInterfaceType.None means no class interface is generated, so
     /// callers reach it only through IsoGeometry and soGeometry.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("B1EF2990-C45F-4D3A-8312-0A509A18D3A1")]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImport()]
     public class soGeometryClass : IsoGeometry, soGeometry {
         
@@ -114,9 +114,9 @@ namespace TortaTor {
     /// COM coclass for point-and-line calculations; like the geometry class, its members carry no
     /// managed logic, and the DispIds must stay fixed for late-bound callers.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("5EFFCB77-045C-421A-AAEA-38F0EBFCC4FE")]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImport()]
     public class soGeometristClass : IsoGeometrist, soGeometrist {
         

@@ -142,10 +142,10 @@ namespace TortaTor
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(10)]
         public virtual extern bool CopyFrom([MarshalAs(UnmanagedType.Interface)] soSelection objOtherSelection);
         /// <summary>
-        /// TypeLibFunc 0x40 is the hidden flag. Type-library browsers and IntelliSense over the
+        /// TypeLibFunc FHidden is the hidden flag. Type-library browsers and IntelliSense over the
         /// library leave this member out, but it can still be called here.
         /// </summary>
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(11)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(11)]
         public virtual extern bool SetSmObject(int nNewObject);
     }
 

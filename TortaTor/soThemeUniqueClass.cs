@@ -15,7 +15,7 @@ namespace TortaTor
     /// and the Guid must match the registered class or creation fails.
     /// </summary>
     [ComImport, Guid("11E86519-2234-4E89-923C-D616B707A512"),
-     ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2)]
+     ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class soThemeUniqueClass : IsoThemeUnique, soThemeUnique
     {
         /// <summary>

@@ -14,7 +14,7 @@ namespace TortaTor
     /// Coclass exposing two native operations; both return values arrive unchanged because of
     /// PreserveSig.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), Guid("1984BEEF-CDB9-4BEF-B17C-560A47729DFD")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("1984BEEF-CDB9-4BEF-B17C-560A47729DFD")]
     public class soToolkitClass : IsoToolkit, soToolkit
     {
         /// <summary>

@@ -14,7 +14,7 @@ namespace TortaTor
     /// Wrapper for the tracking layer's event list; the Guid must match the registered native
     /// class.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("207CD5DB-FB39-47E4-B29F-D63F697E5623"), TypeLibType((short) 2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("207CD5DB-FB39-47E4-B29F-D63F697E5623"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class soTrackingLayerClass : IsoTrackingLayer, soTrackingLayer
     {
         [DispId(3), MethodImpl(MethodImplOptions.InternalCall), PreserveSig]

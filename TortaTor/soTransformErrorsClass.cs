@@ -14,7 +14,7 @@ namespace TortaTor
     /// Per-point residual report returned by GetErrors; each getter and setter pair shares a DispId
     /// to form one indexed property.
     /// </summary>
-    [ComImport, Guid("6676C35D-29C4-4F3E-8013-EF27789B44AF"), TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, Guid("6676C35D-29C4-4F3E-8013-EF27789B44AF"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class soTransformErrorsClass : IsoTransformErrors, soTransformErrors
     {
         /// <summary>

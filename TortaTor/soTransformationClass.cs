@@ -14,7 +14,7 @@ namespace TortaTor
     /// Wrapper for the native transformation object; every method passes results back unchanged
     /// under PreserveSig.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("F44E989A-E4D3-4842-A538-0AB7C941202C"), TypeLibType((short) 2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("F44E989A-E4D3-4842-A538-0AB7C941202C"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class soTransformationClass : IsoTransformation, soTransformation
     {
         /// <summary>
