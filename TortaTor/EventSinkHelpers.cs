@@ -67,8 +67,8 @@ namespace TortaTor {
         public _DNorreLioEvents_AfterGeometryDrawEventHandler m_AfterGeometryDrawDelegate;
         public _DNorreLioEvents_EditHandleCanceledEventHandler m_EditHandleCanceledDelegate;
         /// <summary>
-        /// Starts at zero in the constructor. The shown code never sets it to anything else;
-        /// whatever connects this sink to the component keeps its value here.
+        /// Starts at zero in the constructor. The event provider sets it to the cookie that Advise
+        /// returned for this sink, which Unadvise needs.
         /// </summary>
         public int m_dwCookie;
         public void ReadyStateChange() {
@@ -78,19 +78,19 @@ namespace TortaTor {
                 this.m_ReadyStateChangeDelegate();
             }
         }
-        public void MouseDown(short a, short b, int c, int d) {
+        public void MouseDown(short Button, short Shift, int x, int y) {
             if ((this.m_MouseDownDelegate != null)) {
-                this.m_MouseDownDelegate(a, b, c, d);
+                this.m_MouseDownDelegate(Button, Shift, x, y);
             }
         }
-        public void MouseMove(short a, short b, int c, int d) {
+        public void MouseMove(short Button, short Shift, int x, int y) {
             if ((this.m_MouseMoveDelegate != null)) {
-                this.m_MouseMoveDelegate(a, b, c, d);
+                this.m_MouseMoveDelegate(Button, Shift, x, y);
             }
         }
-        public void MouseUp(short a, short b, int c, int d) {
+        public void MouseUp(short Button, short Shift, int x, int y) {
             if ((this.m_MouseUpDelegate != null)) {
-                this.m_MouseUpDelegate(a, b, c, d);
+                this.m_MouseUpDelegate(Button, Shift, x, y);
             }
         }
         public void Click() {
@@ -107,43 +107,43 @@ namespace TortaTor {
         /// The key code is passed by reference, so a handler may change it and the component sees
         /// the new value. With no handler the code is returned as it came in.
         /// </summary>
-        public void KeyDown(ref short a, short b) {
+        public void KeyDown(ref short KeyCode, short Shift) {
             if ((this.m_KeyDownDelegate != null)) {
-                this.m_KeyDownDelegate(ref a, b);
+                this.m_KeyDownDelegate(ref KeyCode, Shift);
             }
         }
         /// <summary>
         /// The character is by reference as well, so a handler can alter it before the component
         /// gets it back.
         /// </summary>
-        public void KeyPress(ref short a) {
+        public void KeyPress(ref short KeyAscii) {
             if ((this.m_KeyPressDelegate != null)) {
-                this.m_KeyPressDelegate(ref a);
+                this.m_KeyPressDelegate(ref KeyAscii);
             }
         }
-        public void KeyUp(ref short a, short b) {
+        public void KeyUp(ref short KeyCode, short Shift) {
             if ((this.m_KeyUpDelegate != null)) {
-                this.m_KeyUpDelegate(ref a, b);
+                this.m_KeyUpDelegate(ref KeyCode, Shift);
             }
         }
-        public void GeometrySelected(int a) {
+        public void GeometrySelected(int nSelectedGeometryCount) {
             if ((this.m_GeometrySelectedDelegate != null)) {
-                this.m_GeometrySelectedDelegate(a);
+                this.m_GeometrySelectedDelegate(nSelectedGeometryCount);
             }
         }
-        public void AfterMapDraw(int a) {
+        public void AfterMapDraw(int hdc) {
             if ((this.m_AfterMapDrawDelegate != null)) {
-                this.m_AfterMapDrawDelegate(a);
+                this.m_AfterMapDrawDelegate(hdc);
             }
         }
-        public void BeforeMapDraw(int a) {
+        public void BeforeMapDraw(int hdc) {
             if ((this.m_BeforeMapDrawDelegate != null)) {
-                this.m_BeforeMapDrawDelegate(a);
+                this.m_BeforeMapDrawDelegate(hdc);
             }
         }
-        public void Tracking(double a, double b, double c, double d, double e, double f, int g) {
+        public void Tracking(double x, double y, double dCurrentLength, double dCurrentAngle, double dTotalLength, double dTotalArea, int nButtonClicked) {
             if ((this.m_TrackingDelegate != null)) {
-                this.m_TrackingDelegate(a, b, c, d, e, f, g);
+                this.m_TrackingDelegate(x, y, dCurrentLength, dCurrentAngle, dTotalLength, dTotalArea, nButtonClicked);
             }
         }
         public void Tracked() {
@@ -151,9 +151,9 @@ namespace TortaTor {
                 this.m_TrackedDelegate();
             }
         }
-        public void ActionChanged(int a) {
+        public void ActionChanged(int OldAction) {
             if ((this.m_ActionChangedDelegate != null)) {
-                this.m_ActionChangedDelegate(a);
+                this.m_ActionChangedDelegate(OldAction);
             }
         }
         /// <summary>
@@ -161,33 +161,33 @@ namespace TortaTor {
         /// component when this method returns. With no handler attached, the component gets back
         /// the value it sent in.
         /// </summary>
-        public void BeforeLayerDraw(int a, ref bool b, int c) {
+        public void BeforeLayerDraw(int nIndex, ref bool bCancel, int hdc) {
             if ((this.m_BeforeLayerDrawDelegate != null)) {
-                this.m_BeforeLayerDrawDelegate(a, ref b, c);
+                this.m_BeforeLayerDrawDelegate(nIndex, ref bCancel, hdc);
             }
         }
         /// <summary>
         /// The action value is passed through as the seAction enum the component sends, without any
         /// conversion.
         /// </summary>
-        public void DrawingCanceled(seAction a, int b) {
+        public void DrawingCanceled(seAction CancelAction, int nIndex) {
             if ((this.m_DrawingCanceledDelegate != null)) {
-                this.m_DrawingCanceledDelegate(a, b);
+                this.m_DrawingCanceledDelegate(CancelAction, nIndex);
             }
         }
-        public void AfterLayerDraw(int a, int b) {
+        public void AfterLayerDraw(int nIndex, int hdc) {
             if ((this.m_AfterLayerDrawDelegate != null)) {
-                this.m_AfterLayerDrawDelegate(a, b);
+                this.m_AfterLayerDrawDelegate(nIndex, hdc);
             }
         }
-        public void BeforeTrackingLayerDraw(ref bool a, int b) {
+        public void BeforeTrackingLayerDraw(ref bool bCancel, int hdc) {
             if ((this.m_BeforeTrackingLayerDrawDelegate != null)) {
-                this.m_BeforeTrackingLayerDrawDelegate(ref a, b);
+                this.m_BeforeTrackingLayerDrawDelegate(ref bCancel, hdc);
             }
         }
-        public void AfterTrackingLayerDraw(int a) {
+        public void AfterTrackingLayerDraw(int hdc) {
             if ((this.m_AfterTrackingLayerDrawDelegate != null)) {
-                this.m_AfterTrackingLayerDrawDelegate(a);
+                this.m_AfterTrackingLayerDrawDelegate(hdc);
             }
         }
         /// <summary>
@@ -195,46 +195,46 @@ namespace TortaTor {
         /// component. This relay never sets the flag itself, so with no handler the value the
         /// component passed in stays as it was.
         /// </summary>
-        public void BeforeGeometryDeleted(ref bool a, int b) {
+        public void BeforeGeometryDeleted(ref bool bCancel, int nGeometryID) {
             if ((this.m_BeforeGeometryDeletedDelegate != null)) {
-                this.m_BeforeGeometryDeletedDelegate(ref a, b);
+                this.m_BeforeGeometryDeletedDelegate(ref bCancel, nGeometryID);
             }
         }
-        public void AfterGeometryModified(int a) {
+        public void AfterGeometryModified(int nGeometryID) {
             if ((this.m_AfterGeometryModifiedDelegate != null)) {
-                this.m_AfterGeometryModifiedDelegate(a);
+                this.m_AfterGeometryModifiedDelegate(nGeometryID);
             }
         }
-        public void AfterGeometryAdded(int a) {
+        public void AfterGeometryAdded(int nGeometryID) {
             if ((this.m_AfterGeometryAddedDelegate != null)) {
-                this.m_AfterGeometryAddedDelegate(a);
+                this.m_AfterGeometryAddedDelegate(nGeometryID);
             }
         }
-        public void BeforeGeometryModified(ref bool a, int b) {
+        public void BeforeGeometryModified(ref bool bCancel, int nGeometryID) {
             if ((this.m_BeforeGeometryModifiedDelegate != null)) {
-                this.m_BeforeGeometryModifiedDelegate(ref a, b);
+                this.m_BeforeGeometryModifiedDelegate(ref bCancel, nGeometryID);
             }
         }
         /// <summary>
         /// All three coordinates are passed by reference, so a handler can adjust the input point
         /// before the component gets it back. Without a handler the point goes back unchanged.
         /// </summary>
-        public void AfterPointInput(ref double a, ref double b, ref double c) {
+        public void AfterPointInput(ref double dx, ref double dy, ref double dz) {
             if ((this.m_AfterPointInputDelegate != null)) {
-                this.m_AfterPointInputDelegate(ref a, ref b, ref c);
+                this.m_AfterPointInputDelegate(ref dx, ref dy, ref dz);
             }
         }
         /// <summary>
         /// The custom geometry object is handed to the handler as it was received.
         /// </summary>
-        public void OnCustomGeometryCreate(soGeoCustom a) {
+        public void OnCustomGeometryCreate(soGeoCustom objCustomGeometry) {
             if ((this.m_OnCustomGeometryCreateDelegate != null)) {
-                this.m_OnCustomGeometryCreateDelegate(a);
+                this.m_OnCustomGeometryCreateDelegate(objCustomGeometry);
             }
         }
-        public void MouseWheel(short a, short b, int c, int d) {
+        public void MouseWheel(short Button, short zDelta, int x, int y) {
             if ((this.m_MouseWheelDelegate != null)) {
-                this.m_MouseWheelDelegate(a, b, c, d);
+                this.m_MouseWheelDelegate(Button, zDelta, x, y);
             }
         }
         /// <summary>
@@ -242,38 +242,38 @@ namespace TortaTor {
         /// outcome of this edit handle step. With no handler the component keeps the value it
         /// passed in.
         /// </summary>
-        public void BeginEditHandle(ref bool a, int b, int c, int d) {
+        public void BeginEditHandle(ref bool bCancel, int nHandle, int x, int y) {
             if ((this.m_BeginEditHandleDelegate != null)) {
-                this.m_BeginEditHandleDelegate(ref a, b, c, d);
+                this.m_BeginEditHandleDelegate(ref bCancel, nHandle, x, y);
             }
         }
-        public void MovingEditHandle(ref bool a, int b, int c, int d) {
+        public void MovingEditHandle(ref bool bCancel, int nHandle, int x, int y) {
             if ((this.m_MovingEditHandleDelegate != null)) {
-                this.m_MovingEditHandleDelegate(ref a, b, c, d);
+                this.m_MovingEditHandleDelegate(ref bCancel, nHandle, x, y);
             }
         }
-        public void EndEditHandle(int a, int b, int c) {
+        public void EndEditHandle(int nHandle, int x, int y) {
             if ((this.m_EndEditHandleDelegate != null)) {
-                this.m_EndEditHandleDelegate(a, b, c);
+                this.m_EndEditHandleDelegate(nHandle, x, y);
             }
         }
         /// <summary>
         /// Same ref bool pattern as the other "Before" events. With no handler the flag goes back
         /// unchanged, so the component's own default holds.
         /// </summary>
-        public void BeforeGeometryDraw(ref bool a, int b, int c, int d) {
+        public void BeforeGeometryDraw(ref bool bCancel, int nLayerIndex, int nGeometryID, int hdc) {
             if ((this.m_BeforeGeometryDrawDelegate != null)) {
-                this.m_BeforeGeometryDrawDelegate(ref a, b, c, d);
+                this.m_BeforeGeometryDrawDelegate(ref bCancel, nLayerIndex, nGeometryID, hdc);
             }
         }
-        public void AfterGeometryDraw(int a, int b, int c) {
+        public void AfterGeometryDraw(int nLayerIndex, int nGeometryID, int hdc) {
             if ((this.m_AfterGeometryDrawDelegate != null)) {
-                this.m_AfterGeometryDrawDelegate(a, b, c);
+                this.m_AfterGeometryDrawDelegate(nLayerIndex, nGeometryID, hdc);
             }
         }
-        public void EditHandleCanceled(int a) {
+        public void EditHandleCanceled(int nHandle) {
             if ((this.m_EditHandleCanceledDelegate != null)) {
-                this.m_EditHandleCanceledDelegate(a);
+                this.m_EditHandleCanceledDelegate(nHandle);
             }
         }
         /// <summary>
