@@ -30,17 +30,15 @@ namespace TortaTor
         // Initialization.
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPointContainer CPC;
             System.Runtime.InteropServices.ComTypes.IConnectionPoint     CP;
             // Interface ID of the outgoing event interface; FindConnectionPoint uses it to pick
             // the connection point for these events.
-            System.Guid EventsGUID = new System.Guid(new byte[] { 0x75, 0x62, 0xd3, 0xfa, 0x2d, 0xb8, 0x69, 0x48, 0xa4, 0x43, 0xde, 0x9d, 0xde, 0x46, 0xa6, 0xef });
+            System.Guid EventsGUID = typeof(_DNorreLioEvents).GUID;
 
-            CPC = m_ConnectionPointContainer;
             // A failing HRESULT here surfaces as an exception before either field is assigned, so
             // m_ConnectionPoint and the list stay null and the next add tries again.
-            CPC.FindConnectionPoint(ref EventsGUID, out CP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)CP;
+            m_ConnectionPointContainer.FindConnectionPoint(ref EventsGUID, out CP);
+            m_ConnectionPoint = CP;
             // The list is created only after the connection point is found, so the two fields are
             // either both null or both set.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -16,11 +16,11 @@ namespace TortaTor
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = default(System.Runtime.InteropServices.ComTypes.IConnectionPoint);
-            System.Guid tmpIID = new System.Guid(new byte[] { 0xDD, 0x29, 0x11, 0x6F, 0xDE, 0xFC, 0x82, 0x4E, 0x9C, 0x8F, 0x8B, 0x30, 0x69, 0x59, 0x82, 0xD0 });
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint;
+            System.Guid tmpIID = typeof(_DZaltevexWorkspaceEvents).GUID;
             // If the lookup throws, m_ConnectionPoint stays null and the next add retries it.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -83,10 +83,7 @@ namespace TortaTor
                                 // loop stops at the break.
                                 m_aEventSinkHelpers.RemoveAt(tmpIndex);
                                 m_ConnectionPoint.Unadvise(tmpCurrentSinkHelper.m_dwCookie);
-                                if ((tmpNumSinkHelpers > 1))
-                                {
-                                }
-                                else
+                                if ((tmpNumSinkHelpers <= 1))
                                 {
                                     // With no listeners left, the connection point is released and
                                     // both fields are cleared, so the next add starts over in
