@@ -53,7 +53,7 @@ namespace AxTortaTor
         /// into the argument object, handlers see and may edit it, and the edited value is written
         /// back.
         /// </summary>
-        public virtual void KeyDown(ref System.Int16 keyCode, short shift)
+        public virtual void KeyDown(ref short keyCode, short shift)
         {
             _DNorreLioEvents_KeyDownEvent e = new _DNorreLioEvents_KeyDownEvent(keyCode, shift);
             this.parent.RaiseOnKeyDownEvent(this.parent, e);
@@ -62,7 +62,7 @@ namespace AxTortaTor
             // skipped and the control keeps the code it sent.
             keyCode = e.keyCode;
         }
-        public virtual void KeyPress(ref System.Int16 keyAscii)
+        public virtual void KeyPress(ref short keyAscii)
         {
             _DNorreLioEvents_KeyPressEvent e = new _DNorreLioEvents_KeyPressEvent(keyAscii);
             this.parent.RaiseOnKeyPressEvent(this.parent, e);
@@ -71,7 +71,7 @@ namespace AxTortaTor
             // returns.
             keyAscii = e.keyAscii;
         }
-        public virtual void KeyUp(ref System.Int16 keyCode, short shift)
+        public virtual void KeyUp(ref short keyCode, short shift)
         {
             _DNorreLioEvents_KeyUpEvent e = new _DNorreLioEvents_KeyUpEvent(keyCode, shift);
             this.parent.RaiseOnKeyUpEvent(this.parent, e);
